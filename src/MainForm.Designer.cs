@@ -1380,7 +1380,7 @@ namespace BelteDor
             // label30
             // 
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(338, 542);
+            this.label30.Location = new System.Drawing.Point(338, 534);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(142, 13);
             this.label30.TabIndex = 15;
@@ -1390,7 +1390,7 @@ namespace BelteDor
             // 
             this.Finally_WATTS_label.AutoSize = true;
             this.Finally_WATTS_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.Finally_WATTS_label.Location = new System.Drawing.Point(490, 538);
+            this.Finally_WATTS_label.Location = new System.Drawing.Point(338, 552);
             this.Finally_WATTS_label.Name = "Finally_WATTS_label";
             this.Finally_WATTS_label.Size = new System.Drawing.Size(70, 20);
             this.Finally_WATTS_label.TabIndex = 16;

@@ -640,7 +640,7 @@ namespace BelteDor
 
             // Unchecking checkBox1 raises CheckStateChanged, which re-enables the GPU controls
             // before they are reset below.
-            checkBox1.Checked = false;
+            checkBox1.CheckState = CheckState.Unchecked;
             CardReader.Checked = false;
             fan_controller.Checked = false;
             led_body.Checked = false;
