@@ -14,6 +14,7 @@ namespace BelteDor.Tests
             {
                 string version = typeof(MainForm).Assembly.GetName().Version.ToString();
                 Assert.EndsWith(" - Версия: " + version, form.Text);
+                Assert.Equal("Версия: " + version + " от " + Properties.Resources.Ver_Date, form.Get<Label>("label_version").Text);
 
                 var tables = new Dictionary<string, List<ContentData>>
                 {
