@@ -3047,6 +3047,7 @@ namespace BelteDor
             this.toolStripStatusLabel2});
             this.statusStrip1.Location = new System.Drawing.Point(0, 638);
             this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.ShowItemToolTips = true;
             this.statusStrip1.TabIndex = 2;
             // 
             // toolStripStatusLabel1

@@ -37,5 +37,16 @@ namespace BelteDor.Tests
                 }
             }
         }
+
+        [Fact]
+        public void UpdateCheckWithoutAnAnsweringServerSaysSo()
+        {
+            using (var form = new MainForm())
+            {
+                var status = form.Get<ToolStripStatusLabel>("toolStripStatusLabel2");
+                Assert.Equal("Не удалось проверить обновления", status.Text);
+                Assert.False(status.IsLink);
+            }
+        }
     }
 }
