@@ -5,19 +5,10 @@ using Xunit;
 
 namespace BelteDor.Tests
 {
-    public class AboutTabTests : IDisposable
+    public class AboutTabTests : FormTest
     {
-        readonly MainForm form = new MainForm();
-
-        public AboutTabTests()
+        public AboutTabTests() : base("tabPage3")
         {
-            form.Show();
-            form.Get<TabControl>("tabControl1").SelectedTab = form.Get<TabPage>("tabPage3");
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
         }
 
         [Fact]
@@ -35,7 +26,7 @@ namespace BelteDor.Tests
             };
             timer.Start();
 
-            var link = form.Get<LinkLabel>("link_License");
+            var link = C<LinkLabel>("link_License");
             link.Raise("OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
 
             Assert.StartsWith("ЛИЦЕНЗИОННОЕ СОГЛАШЕНИЕ", shown);
@@ -45,10 +36,10 @@ namespace BelteDor.Tests
         [Fact]
         public void EachCopyButtonPutsItsOwnAddressIntoTheClipboard()
         {
-            form.Get<Button>("button3").PerformClick();
+            C<Button>("button3").PerformClick();
             Assert.Equal("author@vendor.example", Clipboard.GetText());
 
-            form.Get<Button>("button4").PerformClick();
+            C<Button>("button4").PerformClick();
             Assert.Equal("author.mail@mail.example", Clipboard.GetText());
         }
     }

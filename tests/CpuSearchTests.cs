@@ -5,25 +5,8 @@ using Xunit;
 
 namespace BelteDor.Tests
 {
-    public class CpuSearchTests : IDisposable
+    public class CpuSearchTests : FormTest
     {
-        readonly MainForm form = new MainForm();
-
-        public CpuSearchTests()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        ComboBox Box(string name)
-        {
-            return form.Get<ComboBox>(name);
-        }
-
         static string[] Names(ComboBox box)
         {
             return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
@@ -32,31 +15,31 @@ namespace BelteDor.Tests
         [Fact]
         public void SearchKeepsMatchingProcessorsOfTheChosenVendorAndCountsThem()
         {
-            var amd = Box("CpuAmd_Box");
+            var amd = C<ComboBox>("CpuAmd_Box");
             amd.SelectedIndex = amd.FindStringExact("Ryzen 9 5950X");
 
-            form.Get<TextBox>("CPU_SearchText").Text = "I7-12";
+            C<TextBox>("CPU_SearchText").Text = "I7-12";
 
-            var intel = Box("CpuIntel_Box");
+            var intel = C<ComboBox>("CpuIntel_Box");
             var expected = DataCPUIntel.setcpusIntel().Where(c => c.Name.Contains("i7-12")).Select(c => c.Name).ToArray();
             Assert.True(expected.Length > 1);
             Assert.Equal(expected, Names(intel));
             Assert.Equal(0, amd.SelectedIndex);
 
             intel.SelectedIndex = intel.FindStringExact("Core i7-12700K");
-            form.Get<TrackBar>("trackBar1").Value = 0;
-            form.Get<Button>("button1").PerformClick();
+            C<TrackBar>("trackBar1").Value = 0;
+            C<Button>("button1").PerformClick();
             // ATX 115 + i7-12700K 190 + DDR4 4 + 20
-            Assert.Equal("329 Ватт", form.Get<Label>("Finally_WATTS_label").Text);
+            Assert.Equal("329 Ватт", C<Label>("Finally_WATTS_label").Text);
         }
 
         [Fact]
         public void SearchWithoutMatchLeavesTheNotFoundEntrySelected()
         {
-            form.Get<RadioButton>("AMDSearchButtonSelect").Raise("OnClick");
-            form.Get<TextBox>("CPU_SearchText").Text = "Pentium 4";
+            C<RadioButton>("AMDSearchButtonSelect").Raise("OnClick");
+            C<TextBox>("CPU_SearchText").Text = "Pentium 4";
 
-            var amd = Box("CpuAmd_Box");
+            var amd = C<ComboBox>("CpuAmd_Box");
             Assert.Equal(new[] { "Совпадений не найдено" }, Names(amd));
             Assert.Equal(0, amd.SelectedIndex);
             Assert.Equal(0, Convert.ToInt32(amd.SelectedValue));
@@ -65,23 +48,23 @@ namespace BelteDor.Tests
         [Fact]
         public void SwitchingVendorSearchesTheNewListAndRestoresTheOther()
         {
-            form.Get<TextBox>("CPU_SearchText").Text = "i7-12";
-            form.Get<RadioButton>("AMDSearchButtonSelect").Raise("OnClick");
+            C<TextBox>("CPU_SearchText").Text = "i7-12";
+            C<RadioButton>("AMDSearchButtonSelect").Raise("OnClick");
 
-            Assert.Equal(new[] { "Совпадений не найдено" }, Names(Box("CpuAmd_Box")));
-            Assert.Equal(DataCPUIntel.setcpusIntel().Count, Box("CpuIntel_Box").Items.Count);
+            Assert.Equal(new[] { "Совпадений не найдено" }, Names(C<ComboBox>("CpuAmd_Box")));
+            Assert.Equal(DataCPUIntel.setcpusIntel().Count, C<ComboBox>("CpuIntel_Box").Items.Count);
 
-            form.Get<TextBox>("CPU_SearchText").Text = "ryzen 9 59";
+            C<TextBox>("CPU_SearchText").Text = "ryzen 9 59";
             Assert.Equal(new[] { "Ryzen 9 5950X", "Ryzen 9 5900X", "Ryzen 9 5900", "Ryzen 9 5900", "Ryzen 9 5900" },
-                         Names(Box("CpuAmd_Box")));
+                         Names(C<ComboBox>("CpuAmd_Box")));
 
-            form.Get<RadioButton>("IntelSearchButtonSelect").Raise("OnClick");
-            Assert.Equal(new[] { "Совпадений не найдено" }, Names(Box("CpuIntel_Box")));
-            Assert.Equal(DataCPUAmd.setcpusAmd().Count, Box("CpuAmd_Box").Items.Count);
+            C<RadioButton>("IntelSearchButtonSelect").Raise("OnClick");
+            Assert.Equal(new[] { "Совпадений не найдено" }, Names(C<ComboBox>("CpuIntel_Box")));
+            Assert.Equal(DataCPUAmd.setcpusAmd().Count, C<ComboBox>("CpuAmd_Box").Items.Count);
 
-            form.Get<PictureBox>("pictureBox4").Raise("OnClick");
-            Assert.Equal("", form.Get<TextBox>("CPU_SearchText").Text);
-            Assert.Equal(DataCPUIntel.setcpusIntel().Count, Box("CpuIntel_Box").Items.Count);
+            C<PictureBox>("pictureBox4").Raise("OnClick");
+            Assert.Equal("", C<TextBox>("CPU_SearchText").Text);
+            Assert.Equal(DataCPUIntel.setcpusIntel().Count, C<ComboBox>("CpuIntel_Box").Items.Count);
         }
     }
 }

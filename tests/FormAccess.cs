@@ -26,4 +26,26 @@ namespace BelteDor.Tests
             method.Invoke(control, new object[] { args ?? EventArgs.Empty });
         }
     }
+
+    /// <summary>A shown main form per test, as a user has it.</summary>
+    public abstract class FormTest : IDisposable
+    {
+        protected readonly MainForm form = new MainForm();
+
+        protected FormTest(string tab = "tabPage1")
+        {
+            form.Show();
+            C<TabControl>("tabControl1").SelectedTab = C<TabPage>(tab);
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        protected T C<T>(string name)
+        {
+            return form.Get<T>(name);
+        }
+    }
 }

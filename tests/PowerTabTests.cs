@@ -4,25 +4,8 @@ using Xunit;
 
 namespace BelteDor.Tests
 {
-    public class PowerTabTests : IDisposable
+    public class PowerTabTests : FormTest
     {
-        readonly MainForm form = new MainForm();
-
-        public PowerTabTests()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        T C<T>(string name)
-        {
-            return form.Get<T>(name);
-        }
-
         /// <summary>Chooses an entry by its shown name, as a user does, committing the choice.</summary>
         void Pick(string box, string name)
         {

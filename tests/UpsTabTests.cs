@@ -4,24 +4,10 @@ using Xunit;
 
 namespace BelteDor.Tests
 {
-    public class UpsTabTests : IDisposable
+    public class UpsTabTests : FormTest
     {
-        readonly MainForm form = new MainForm();
-
-        public UpsTabTests()
+        public UpsTabTests() : base("tabPage2")
         {
-            form.Show();
-            C<TabControl>("tabControl1").SelectedTab = C<TabPage>("tabPage2");
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        T C<T>(string name)
-        {
-            return form.Get<T>(name);
         }
 
         string Result()
