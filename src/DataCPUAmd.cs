@@ -32,8 +32,6 @@ namespace BelteDor
             // the name is the only thing that tells the rows apart.
             x.Add(new ContentData(105, "Ryzen 9 5950X"));
             x.Add(new ContentData(105, "Ryzen 9 5900X"));
-            x.Add(new ContentData(0, "Ryzen 9 5900"));
-            x.Add(new ContentData(0, "Ryzen 9 5900"));
             x.Add(new ContentData(65, "Ryzen 9 5900"));
             x.Add(new ContentData(65, "Ryzen 9 5800"));
             x.Add(new ContentData(105, "Ryzen 9 3950X"));

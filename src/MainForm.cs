@@ -390,9 +390,11 @@ namespace BelteDor
         {
             try
             {
-                Ping x = new Ping();
-                PingReply reply = x.Send("calc-updates.example");
-                status = reply.Status;
+                using (Ping x = new Ping())
+                {
+                    PingReply reply = x.Send("calc-updates.example");
+                    status = reply.Status;
+                }
             }
             catch { }
 

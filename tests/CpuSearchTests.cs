@@ -55,7 +55,7 @@ namespace BelteDor.Tests
             Assert.Equal(DataCPUIntel.setcpusIntel().Count, C<ComboBox>("CpuIntel_Box").Items.Count);
 
             C<TextBox>("CPU_SearchText").Text = "ryzen 9 59";
-            Assert.Equal(new[] { "Ryzen 9 5950X", "Ryzen 9 5900X", "Ryzen 9 5900", "Ryzen 9 5900", "Ryzen 9 5900" },
+            Assert.Equal(new[] { "Ryzen 9 5950X", "Ryzen 9 5900X", "Ryzen 9 5900" },
                          Names(C<ComboBox>("CpuAmd_Box")));
 
             C<RadioButton>("IntelSearchButtonSelect").Raise("OnClick");

@@ -110,6 +110,11 @@ namespace BelteDor.Tests
             Calculate();
             // ATX 115 + Ryzen 105 + RTX 3060 170 + DDR4 4 + 20
             Assert.Equal("414 Ватт", C<Label>("Finally_WATTS_label").Text);
+
+            Pick("CpuAmd_Box", "Ryzen 9 5900");
+            Calculate();
+            // the Ryzen's 65 in place of 105
+            Assert.Equal("374 Ватт", C<Label>("Finally_WATTS_label").Text);
         }
 
         [Fact]

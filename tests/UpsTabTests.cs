@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,6 +44,19 @@ namespace BelteDor.Tests
 
             C<TextBox>("Monitor_cos_1").Text = "0";
             Assert.Equal(Ups(798, 570), Result());
+
+            // A culture with a dot for decimals reads "0,5" alike.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                C<TextBox>("Addons_cos").Text = "0,5";
+                Assert.Equal(Ups(798, 570), Result());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
