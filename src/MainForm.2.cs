@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
@@ -147,7 +146,7 @@ namespace BelteDor
 			// A cos φ of zero means the device is skipped. This test also keeps the divisions in
 			// CalculateAddons_VA from dividing by zero. The '.'→',' swap and the ru-RU culture
 			// read "0,7" and "0.7" alike, whatever the current culture.
-			if (double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				monitor1watt = 0;
 			}
@@ -159,7 +158,7 @@ namespace BelteDor
 				monitor1watt = monitor1watt + ((monitor1watt * zapas / 100));
 			}
 			
-			if (double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				monitor2watt = 0;
 			}
@@ -169,7 +168,7 @@ namespace BelteDor
 				monitor2watt = monitor2watt + ((monitor2watt * zapas / 100));
 			}
 			
-			if (double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				monitor3watt = 0;
 			}
@@ -179,7 +178,7 @@ namespace BelteDor
 				monitor3watt = monitor3watt + ((monitor3watt * zapas / 100));
 			}
 			
-			if (double.Parse(Addons_cos.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Addons_cos.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				addonswatt = 0;
 			}
@@ -204,7 +203,7 @@ namespace BelteDor
 			addonsVA[0] = addonsVA[1] = addonsVA[2] = addonsVA[3] = 0;
 
 			// Monitor #1
-			if (double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				addonsVA[0] = 0;
 			}
@@ -212,37 +211,37 @@ namespace BelteDor
 			{
 				// Each group's VA is its own watts divided by its own cos φ. For example, 96 W at
 				// 0.7 gives about 137 VA.
-				addonsVA[0] = monitor1watt / double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU"));
+				addonsVA[0] = monitor1watt / double.Parse(Monitor_cos_1.Text.Trim().Replace('.', ','), cosCulture);
 			}
 			
 			// Monitor #2
-			if (double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				addonsVA[1] = 0;
 			}
 			else
 			{
-				addonsVA[1] = monitor2watt / double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU"));
+				addonsVA[1] = monitor2watt / double.Parse(Monitor_cos_2.Text.Trim().Replace('.', ','), cosCulture);
 			}
 			
 			// Monitor #3
-			if (double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				addonsVA[2] = 0;
 			}
 			else
 			{
-				addonsVA[2] = monitor3watt / double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU"));
+				addonsVA[2] = monitor3watt / double.Parse(Monitor_cos_3.Text.Trim().Replace('.', ','), cosCulture);
 			}
 			
 			// Addons
-			if (double.Parse(Addons_cos.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU")) == 0)
+			if (double.Parse(Addons_cos.Text.Trim().Replace('.', ','), cosCulture) == 0)
 			{
 				addonsVA[3] = 0;
 			}
 			else
 			{
-				addonsVA[3] = addonswatt / double.Parse(Addons_cos.Text.Trim().Replace('.', ','), CultureInfo.GetCultureInfo("ru-RU"));
+				addonsVA[3] = addonswatt / double.Parse(Addons_cos.Text.Trim().Replace('.', ','), cosCulture);
 			}
 			
 			return (addonsVA[0] + addonsVA[1]) + (addonsVA[2] + addonsVA[3]);

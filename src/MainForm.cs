@@ -17,6 +17,7 @@ namespace BelteDor
         double monitor2watt;
         double monitor3watt;
         double addonswatt;
+        System.Globalization.CultureInfo cosCulture = System.Globalization.CultureInfo.GetCultureInfo("ru-RU");
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
